@@ -1,0 +1,11 @@
+using System;
+
+namespace br.ixvanor.produto.cms.dominio.Excecoes
+{
+    /// <summary>
+    /// Exceção para galeria de foto inválida
+    /// </summary>
+    public class GaleriaDeFotoInvalidaException : ApplicationException
+    {
+    }
+}
