@@ -1,0 +1,8 @@
+using br.ixvanor.produto.core.dominio.Core.Entidades.Interfaces;
+
+namespace br.ixvanor.produto.core.dominio.Core.Entidades
+{
+    public class Indicador : EntidadeBase, IIndicador
+    {
+    }
+}

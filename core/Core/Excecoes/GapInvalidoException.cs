@@ -1,0 +1,8 @@
+using System;
+
+namespace br.ixvanor.produto.core.dominio.Core.Excecoes
+{
+    public class GapInvalidoException : ApplicationException
+    {
+    }
+}

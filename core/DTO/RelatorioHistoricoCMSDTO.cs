@@ -1,0 +1,6 @@
+namespace br.ixvanor.produto.core.dominio.DTO
+{
+    public class RelatorioHistoricoCMSDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace br.ixvanor.produto.core.dominio.Produtos.CMS.Entidades.Interfaces
+{
+    public interface IAudioAnexado
+    {
+    }
+}

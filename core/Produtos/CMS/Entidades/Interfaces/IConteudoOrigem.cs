@@ -1,0 +1,7 @@
+namespace br.ixvanor.produto.core.dominio.Produtos.CMS.Entidades.Interfaces
+{
+    public interface IConteudoOrigem
+    {
+        int Id { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace br.ixvanor.produto.core.dominio.Produtos.CMS.ObjetosValor
+{
+    public enum TipoQualidadeAudio
+    {
+        Alta,
+        Baixa
+    }
+}
