@@ -12,8 +12,6 @@ namespace br.ixvanor.produto.core.dominio.Core.Entidades
 
         #region Construtores
 
-        protected Gap() { }
-
         public Gap(string nome)
         {
             this.Nome = nome;
