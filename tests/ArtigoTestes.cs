@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using br.ixvanor.produto.cms.dominio.Entidades;
-using br.ixvanor.produto.core.dominio.Core.Entidades;
 using br.ixvanor.produto.core.dominio.Core.Entidades.Interfaces;
 using br.ixvanor.produto.core.dominio.Core.ObjetosValor;
-using br.ixvanor.produto.core.dominio.Produtos.CMS.Entidades.Interfaces;
 using br.ixvanor.produto.core.dominio.Produtos.CMS.ObjetosValor;
 using Xunit;
 
@@ -16,11 +14,11 @@ namespace br.ixvanor.produto.cms.dominio.Testes
         [Fact]
         public void ArtigoGuardaTraducaoAutorTipoEIdentificador()
         {
-            var idioma = new Idioma { Id = 1 };
-            var autor = new Usuario { Id = 7, Nome = "Ana" };
+            var idioma = Fabrica.Idioma(1);
+            var autor = Fabrica.Autor();
 
             var artigo = new Artigo("Título", "Chamada", "Descrição", idioma, default(GrupoConteudo),
-                new List<ICategoriaUnica> { new CategoriaUnica { Id = 3 } }, new List<IGap>(), autor,
+                Fabrica.Categorias(), new List<IGap>(), autor,
                 default(PublicacaoStatus), Visibilidade.Publico, DateTime.Today, 0, 0);
 
             var traducao = (ConteudoBaseTraducao)artigo.Traducoes.Single();
@@ -33,7 +31,7 @@ namespace br.ixvanor.produto.cms.dominio.Testes
             Assert.NotEqual(Guid.Empty, artigo.Identificador.Valor);
 
             Assert.Throws<ArgumentNullException>(() => new Artigo(" ", "Chamada", "Descrição", idioma, default(GrupoConteudo),
-                new List<ICategoriaUnica> { new CategoriaUnica { Id = 3 } }, new List<IGap>(), autor,
+                Fabrica.Categorias(), new List<IGap>(), autor,
                 default(PublicacaoStatus), Visibilidade.Publico, DateTime.Today, 0, 0));
         }
     }
