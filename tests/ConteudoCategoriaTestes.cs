@@ -29,6 +29,18 @@ namespace br.ixvanor.produto.cms.dominio.Testes
         }
 
         [Fact]
+        public void AlterarTraducaoTrocaNomeEDescricaoDoIdioma()
+        {
+            var categoria = new ConteudoCategoria("Gestão", "Sobre gestão", Fabrica.Idioma(1));
+
+            categoria.AlterarTraducao("Liderança", "Sobre liderança", Fabrica.Idioma(1));
+
+            var traducao = (ConteudoCategoriaTraducao)categoria.Traducoes.Single();
+            Assert.Equal("Liderança", traducao.Nome);
+            Assert.Equal("Sobre liderança", traducao.Descricao);
+        }
+
+        [Fact]
         public void RecusaNomeEmBrancoEIdiomaNaoSalvo()
         {
             var categoria = new ConteudoCategoria();

@@ -28,6 +28,18 @@ namespace br.ixvanor.produto.cms.dominio.Testes
         }
 
         [Fact]
+        public void AtualizaTraducaoSemChamadaMantendoAChamadaAtual()
+        {
+            var artigo = Fabrica.Artigo();
+            var original = (ConteudoBaseTraducao)artigo.Traducoes.Single();
+
+            artigo.AdicionarOuAlterarTraducao("Novo título", "Nova descrição", null, Fabrica.Idioma(1));
+
+            Assert.Equal("Novo título", original.Titulo);
+            Assert.Equal("Chamada", original.Chamada);
+        }
+
+        [Fact]
         public void RecusaTituloEmBrancoEIdiomaNaoSalvo()
         {
             var artigo = Fabrica.Artigo();

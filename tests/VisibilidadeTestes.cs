@@ -31,6 +31,7 @@ namespace br.ixvanor.produto.cms.dominio.Testes
 
             Assert.True(artigo.JaEstaVisivelPara(Publico(5, "1.2.5")));
             Assert.False(artigo.JaEstaVisivelPara(Publico(3, "3")));
+            Assert.False(artigo.JaEstaVisivelPara(Publico(11, "11.2")));
             Assert.Throws<Exception>(() => artigo.AdicionarRestricaoParaPublicoAlvo(Publico(0, "4")[0]));
 
             artigo.RemoverTodasRestricoesDePublicoAlvo();

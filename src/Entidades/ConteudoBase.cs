@@ -195,8 +195,8 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
 
 
         /// <summary>
-        /// Same matching rule as the overload above. On update, chamada is also overwritten, even
-        /// when it is null.
+        /// Same matching rule as the overload above. On update, a blank chamada keeps the current
+        /// one, as AlterarChamada refuses blank text.
         /// </summary>
         public virtual void AdicionarOuAlterarTraducao(string titulo, string descricao, string chamada, IIdioma idioma)
         {
@@ -215,7 +215,8 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             {
                 TraducaoAAlterar.AlterarTitulo(titulo);
                 TraducaoAAlterar.AlterarDescricao(descricao);
-                TraducaoAAlterar.AlterarChamada(chamada);
+                if (!String.IsNullOrWhiteSpace(chamada))
+                    TraducaoAAlterar.AlterarChamada(chamada);
             }
         }
 
@@ -380,8 +381,8 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
         /// Nothing is visible before the calendar day of DataPublicacao. Public content is visible
         /// to everyone unless forcarRestricao is set. With forcarRestricao set, public content
         /// returns false because only Restrito content can pass. Restricted content is visible when
-        /// some given audience's Hierarquia contains the Hierarquia of one of the restricted
-        /// audiences.
+        /// some given audience's Hierarquia is that of one of the restricted audiences or lies
+        /// under it (for "1.2": "1.2" and "1.2.5", not "11.2").
         /// </summary>
         public virtual bool JaEstaVisivelPara(IEnumerable<IPublicoAlvo> publicosAlvo, bool forcarRestricao = false)
         {
@@ -391,7 +392,7 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (!forcarRestricao && Visibilidade == Visibilidade.Publico) return true;
             return
                 Visibilidade == Visibilidade.Restrito &&
-                RestritoPara.Any(x => publicosAlvo.Any(y => y.Hierarquia.Contains(x.Hierarquia)));
+                RestritoPara.Any(x => publicosAlvo.Any(y => (y.Hierarquia + ".").StartsWith(x.Hierarquia + ".", StringComparison.Ordinal)));
         }
 
         public virtual void AlterarDataPublicacao(DateTime dataPublicacao)

@@ -111,7 +111,7 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
         }
 
         /// <summary>
-        /// Runs only the argument checks; it changes no state.
+        /// Changes name and description of the translation in the given language, if there is one.
         /// </summary>
         public virtual void AlterarTraducao(string nome, string descricao, IIdioma idioma)
         {
@@ -123,6 +123,13 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
 
             if (idioma.Id <= 0)
                 throw new IdiomaInvalidoException();
+
+            var traducao = _traducoes.FirstOrDefault(x => x.Idioma.Id == idioma.Id);
+            if (traducao != null)
+            {
+                traducao.AlterarNome(nome);
+                traducao.AlterarDescricao(descricao);
+            }
         }
 
         /// <summary>
