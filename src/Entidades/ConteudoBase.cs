@@ -180,16 +180,16 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (idioma == null) throw new ArgumentNullException("idioma");
             if (idioma.Id <= 0) throw new IdiomaInvalidoException();
 
-            var TraducaoAAlterar = _traducoes.FirstOrDefault(x => x.Idioma.Id == idioma.Id);
-            if (TraducaoAAlterar == null)
+            var traducaoAAlterar = _traducoes.FirstOrDefault(x => x.Idioma.Id == idioma.Id);
+            if (traducaoAAlterar == null)
             {
-                TraducaoAAlterar = new ConteudoBaseTraducao(titulo, descricao, idioma);
-                _traducoes.Add(TraducaoAAlterar);
+                traducaoAAlterar = new ConteudoBaseTraducao(titulo, descricao, idioma);
+                _traducoes.Add(traducaoAAlterar);
             }
             else
             {
-                TraducaoAAlterar.AlterarTitulo(titulo);
-                TraducaoAAlterar.AlterarDescricao(descricao);
+                traducaoAAlterar.AlterarTitulo(titulo);
+                traducaoAAlterar.AlterarDescricao(descricao);
             }
         }
 
@@ -205,18 +205,18 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (idioma == null) throw new ArgumentNullException("idioma");
             if (idioma.Id <= 0) throw new IdiomaInvalidoException();
 
-            var TraducaoAAlterar = _traducoes.FirstOrDefault(x => x.Idioma.Id == idioma.Id);
-            if (TraducaoAAlterar == null)
+            var traducaoAAlterar = _traducoes.FirstOrDefault(x => x.Idioma.Id == idioma.Id);
+            if (traducaoAAlterar == null)
             {
-                TraducaoAAlterar = new ConteudoBaseTraducao(titulo, descricao, chamada, idioma);
-                _traducoes.Add(TraducaoAAlterar);
+                traducaoAAlterar = new ConteudoBaseTraducao(titulo, descricao, chamada, idioma);
+                _traducoes.Add(traducaoAAlterar);
             }
             else
             {
-                TraducaoAAlterar.AlterarTitulo(titulo);
-                TraducaoAAlterar.AlterarDescricao(descricao);
+                traducaoAAlterar.AlterarTitulo(titulo);
+                traducaoAAlterar.AlterarDescricao(descricao);
                 if (!String.IsNullOrWhiteSpace(chamada))
-                    TraducaoAAlterar.AlterarChamada(chamada);
+                    traducaoAAlterar.AlterarChamada(chamada);
             }
         }
 

@@ -44,9 +44,9 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (obj == null || !(obj is IdsConteudosBaseVisiveis))
                 return false;
 
-            IdsConteudosBaseVisiveis data = obj as IdsConteudosBaseVisiveis;
+            IdsConteudosBaseVisiveis outro = obj as IdsConteudosBaseVisiveis;
 
-            if (this.IdConteudo == data.IdConteudo && IdUsuario == data.IdUsuario)
+            if (this.IdConteudo == outro.IdConteudo && IdUsuario == outro.IdUsuario)
                 return true;
             else
                 return false;

@@ -66,11 +66,11 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (idioma.Id <= 0)
                 throw new IdiomaInvalidoException();
 
-            var obj = new LinkUrl(url, idioma, abrirEmNovaGuia);
+            var linkUrl = new LinkUrl(url, idioma, abrirEmNovaGuia);
 
-            _urls.Add(obj);
+            _urls.Add(linkUrl);
 
-            return obj;
+            return linkUrl;
         }
 
         #endregion
