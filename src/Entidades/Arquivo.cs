@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using br.ixvanor.produto.core.dominio.Core.Entidades.Interfaces;
+using br.ixvanor.produto.core.dominio.Core.Excecoes;
 using br.ixvanor.produto.core.dominio.Core.ObjetosValor;
 using br.ixvanor.produto.core.dominio.Produtos.CMS.Entidades.Interfaces;
 using br.ixvanor.produto.core.dominio.Produtos.CMS.ObjetosValor;
@@ -51,7 +52,7 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
                 throw new ArgumentNullException("idioma");
 
             if (idioma.Id <= 0)
-                throw new br.ixvanor.produto.core.dominio.Core.Excecoes.IdiomaInvalidoException();
+                throw new IdiomaInvalidoException();
             
             var retorno = new ArquivoAnexado(idioma);
             

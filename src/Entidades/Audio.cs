@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using br.ixvanor.produto.core.dominio.Core.Entidades.Interfaces;
+using br.ixvanor.produto.core.dominio.Core.Excecoes;
 using br.ixvanor.produto.core.dominio.Core.ObjetosValor;
 using br.ixvanor.produto.core.dominio.Produtos.CMS.Entidades.Interfaces;
 using br.ixvanor.produto.core.dominio.Produtos.CMS.ObjetosValor;
@@ -59,11 +60,9 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
                 throw new ArgumentNullException("idioma");
 
             if (idioma.Id <= 0)
-                throw new br.ixvanor.produto.core.dominio.Core.Excecoes.IdiomaInvalidoException();
+                throw new IdiomaInvalidoException();
 
-            var retorno = new AudioAnexado(idioma, TipoQualidadeAudio.Alta);
-
-            _qualidadeAlta.Add(retorno);
+            _qualidadeAlta.Add(new AudioAnexado(idioma, TipoQualidadeAudio.Alta));
         }
 
         /// <summary>
@@ -85,11 +84,9 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
                 throw new ArgumentNullException("idioma");
 
             if (idioma.Id <= 0)
-                throw new br.ixvanor.produto.core.dominio.Core.Excecoes.IdiomaInvalidoException();
+                throw new IdiomaInvalidoException();
 
-            var retorno = new AudioAnexado(idioma, TipoQualidadeAudio.Baixa);
-
-            _qualidadeBaixa.Add(retorno);
+            _qualidadeBaixa.Add(new AudioAnexado(idioma, TipoQualidadeAudio.Baixa));
         }
 
         /// <summary>

@@ -246,10 +246,6 @@ namespace br.ixvanor.produto.cms.dominio.Entidades
             if (categoriasUnicas == null) throw new ArgumentNullException("categoria");
             if (!categoriasUnicas.Any()) throw new CategoriaInvalidaException();
 
-            if (CategoriasUnicas == null)
-            {
-                CategoriasUnicas = new List<ICategoriaUnica>();
-            }
             CategoriasUnicas = categoriasUnicas.ToList();
         }
 
