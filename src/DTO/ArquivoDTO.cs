@@ -112,11 +112,11 @@ namespace br.ixvanor.produto.cms.dominio.DTO
 
             // Public audience and columnist ids start as empty arrays; a fixed-size array cannot
             // be grown in place and must be replaced.
-            this.IdsPublicoAlvo = new List<int>().ToArray();
+            this.IdsPublicoAlvo = new int[0];
 
             this.Indicadores = new List<int>();
             
-            this.IdsColunistas = new List<int>().ToArray();
+            this.IdsColunistas = new int[0];
 
             this.PublicarFacebook = false;
 
